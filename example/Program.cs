@@ -67,12 +67,14 @@ static class Program
 		Print("construction", built, kept());
 
 		string controlID = "btnSave", variable = "CurrentOU";
-		IControl control = hooks.GetControl_Start(ref items, ref controlID) ?? ilbo.GetControl(controlID) ?? hooks.GetControl_End(ref items, ref controlID);
-		IGlobalVariable global = hooks.GetVariable(ref variable, ref items) ?? ilbo.GetVariable(variable);
+		IControl controlStart = hooks.GetControl_Start(ref items, ref controlID), control = ilbo.GetControl(controlID);
+		string controls = Show(control) + " (stage hooks " + Show(controlStart) + ", " + Show(hooks.GetControl_End(ref items, ref controlID)) + ")";
+		IGlobalVariable globalStage = hooks.GetVariable(ref variable, ref items);
+		string globals = Show(ilbo.GetVariable(variable)) + " (stage hook " + Show(globalStage) + ")";
 		hooks.ResetControls_Start(ref items);
 		ilbo.ResetControls();
 		hooks.ResetControls_End(ref items);
-		Print("controls", "GetControl " + Show(control) + ", GetVariable " + Show(global), kept());
+		Print("controls", "GetControl " + controls + ", GetVariable " + globals, kept());
 
 		string link = "main", item = "amount", value = "42";
 		long instance = 1;
