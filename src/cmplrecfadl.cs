@@ -1444,8 +1444,8 @@ namespace cmplrecf_ {
 		}
 			
 		/// <summary>
-		/// Failures in this hook are reported with the PreProcess1 text and ILBO0011 rather than
-		/// with PreProcess2 values.
+		/// Failures in this hook are reported with the PreProcess2 text and ILBO0012, like the
+		/// other PreProcess2 hooks.
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -1456,7 +1456,7 @@ namespace cmplrecf_ {
 			}
 			catch(Exception exception)
 			{
-				FillMessageObject("cmplrecfadl : PreProcess1()","ILBO0011",exception.Message);
+				FillMessageObject("cmplrecfadl : PreProcess2()","ILBO0012",exception.Message);
 				throw new Exception(exception.Message,exception);
 			}
 		}
@@ -1470,7 +1470,7 @@ namespace cmplrecf_ {
 			}
 			catch(Exception exception)
 			{
-				FillMessageObject("cmplrecfadl : PreProcess1()","ILBO0011",exception.Message);
+				FillMessageObject("cmplrecfadl : PreProcess2()","ILBO0012",exception.Message);
 				throw new Exception(exception.Message,exception);
 			}
 		}
@@ -1555,8 +1555,8 @@ namespace cmplrecf_ {
 		}
 				
 		/// <summary>
-		/// Failures in this hook are reported with the PreProcess1 text and ILBO0011 rather than
-		/// with PreProcess3 values.
+		/// Failures in this hook are reported with the PreProcess3 text and ILBO0013, like the
+		/// other PreProcess3 hooks.
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -1567,7 +1567,7 @@ namespace cmplrecf_ {
 			}
 			catch(Exception exception)
 			{
-				FillMessageObject("cmplrecfadl : PreProcess1()","ILBO0011",exception.Message);
+				FillMessageObject("cmplrecfadl : PreProcess3()","ILBO0013",exception.Message);
 				throw new Exception(exception.Message,exception);
 			}
 		}
@@ -1581,7 +1581,7 @@ namespace cmplrecf_ {
 			}
 			catch(Exception exception)
 			{
-				FillMessageObject("cmplrecfadl : PreProcess1()","ILBO0011",exception.Message);
+				FillMessageObject("cmplrecfadl : PreProcess3()","ILBO0013",exception.Message);
 				throw new Exception(exception.Message,exception);
 			}
 		}

@@ -1526,9 +1526,9 @@ namespace cmplrecf_
             }
             catch (Exception ex)
             {
-                // This stage logs with the PreProcess1 label and ILBO0011, not PreProcess2 and
-                // ILBO0012, so messages from it carry those values.
-                FillMessageObject("cmplrecfadl1 : PreProcess1()", "ILBO0011", ex.Message);
+                // This stage logs with the PreProcess2 label and ILBO0012, like the other
+                // PreProcess2 stages.
+                FillMessageObject("cmplrecfadl1 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1541,7 +1541,7 @@ namespace cmplrecf_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmplrecfadl1 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmplrecfadl1 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1635,9 +1635,9 @@ namespace cmplrecf_
             }
             catch (Exception ex)
             {
-                // Logs under the PreProcess1 label and ILBO0011, like the PreProcess2 service
-                // stage.
-                FillMessageObject("cmplrecfadl1 : PreProcess1()", "ILBO0011", ex.Message);
+                // Logs under the PreProcess3 label and ILBO0013, like the other PreProcess3
+                // stages.
+                FillMessageObject("cmplrecfadl1 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1650,7 +1650,7 @@ namespace cmplrecf_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmplrecfadl1 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmplrecfadl1 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

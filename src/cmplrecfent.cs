@@ -1633,8 +1633,8 @@ namespace cmplrecf_
 			}
 		}
 		/// <summary>
-		/// This hook reports under the PreProcess1 text and code ILBO0011, not ILBO0012, so search
-		/// by method text with that in mind.
+		/// This hook reports under the PreProcess2 text and code ILBO0012, like the other
+		/// PreProcess2 hooks.
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Dictionary<string,object> htContextItems)
 		{
@@ -1647,7 +1647,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex1 )
 			{
-				FillMessageObject("cmplrecfent : PreProcess1()", "ILBO0011", ex1.Message);
+				FillMessageObject("cmplrecfent : PreProcess2()", "ILBO0012", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 			}
 		}
@@ -1662,7 +1662,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex1 )
 			{
-				FillMessageObject("cmplrecfent : PreProcess1()", "ILBO0011", ex1.Message);
+				FillMessageObject("cmplrecfent : PreProcess2()", "ILBO0012", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 			}
 		}
@@ -1760,7 +1760,7 @@ namespace cmplrecf_
 			}
 		}
 		/// <summary>
-		/// Failures here are recorded under the PreProcess1 text and ILBO0011, not ILBO0013.
+		/// Failures here are recorded under the PreProcess3 text and ILBO0013.
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref Dictionary<string,object> htContextItems)
 		{
@@ -1773,7 +1773,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex1 )
 			{
-				FillMessageObject("cmplrecfent : PreProcess1()", "ILBO0011", ex1.Message);
+				FillMessageObject("cmplrecfent : PreProcess3()", "ILBO0013", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 			}
 		}
@@ -1788,7 +1788,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex1 )
 			{
-				FillMessageObject("cmplrecfent : PreProcess1()", "ILBO0011", ex1.Message);
+				FillMessageObject("cmplrecfent : PreProcess3()", "ILBO0013", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 			}
 		}

@@ -1581,7 +1581,7 @@ namespace cmplrecf_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmplrecfmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmplrecfmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1596,7 +1596,7 @@ namespace cmplrecf_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmplrecfmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmplrecfmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1700,7 +1700,7 @@ namespace cmplrecf_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmplrecfmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmplrecfmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1715,7 +1715,7 @@ namespace cmplrecf_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmplrecfmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmplrecfmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
