@@ -96,8 +96,7 @@ namespace cmplrecf_
 			{
 				// OuterXml serialises the whole screen node into the message, so a large screen
 				// produces a long message entry.
-				string[] str = { "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0010", ex.Message);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -135,8 +134,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "ep_ui_prf : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -156,8 +154,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0006", ex.Message);
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -240,8 +237,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0016", ex.Message);
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -258,8 +254,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName+  "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" +  nodeScreenInfo.OuterXml + "\" )" };
-				FillMessageObject(string.Concat(str), "ILBO0017", ex.Message);
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName+  "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" +  nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1159,8 +1154,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				FillMessageObject("cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex.Message);
 				// The failure has already been recorded in the session messages, so the false
 				// return is the only signal the caller gets.
 				return false;
@@ -1179,8 +1173,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				FillMessageObject("cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1201,8 +1194,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				FillMessageObject("cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1219,8 +1211,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				FillMessageObject("cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1241,8 +1232,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				FillMessageObject("cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1259,8 +1249,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				FillMessageObject("cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1281,8 +1270,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				FillMessageObject("cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1299,8 +1287,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				FillMessageObject("cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1317,8 +1304,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				FillMessageObject("cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1335,8 +1321,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				FillMessageObject("cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1357,8 +1342,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex1 )
 			{
-				string[] str = { "cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex1.Message);
+				FillMessageObject("cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex1.Message);
 				return false;
 			}
 		}
@@ -1375,8 +1359,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex1 )
 			{
-				string[] str = { "cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")" };
-				FillMessageObject(string.Concat(str), "ILBO0009", ex1.Message);
+				FillMessageObject("cmplrecfent : PerformTask(sControlID = \"" + sControlID +  "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" +sEventDetails + "\")", "ILBO0009", ex1.Message);
 				return false;
 			}
 		}
@@ -1393,8 +1376,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0010", ex.Message);
+				FillMessageObject("cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1408,8 +1390,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0010", ex.Message);
+				FillMessageObject("cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1426,8 +1407,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0010", ex.Message);
+				FillMessageObject("cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1441,8 +1421,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0010", ex.Message);
+				FillMessageObject("cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1456,8 +1435,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0010", ex.Message);
+				FillMessageObject("cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1471,8 +1449,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0010", ex.Message);
+				FillMessageObject("cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1486,8 +1463,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex1 )
 			{
-				string[] str = { "cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0010", ex1.Message);
+				FillMessageObject("cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 			}
 		}
@@ -1501,8 +1477,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex1 )
 			{
-				string[] str = { "cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0010", ex1.Message);
+				FillMessageObject("cmplrecfent : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 			}
 		}
@@ -2052,8 +2027,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0016", ex.Message);
+				FillMessageObject("cmplrecfent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2067,8 +2041,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0016", ex.Message);
+				FillMessageObject("cmplrecfent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2082,8 +2055,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0016", ex.Message);
+				FillMessageObject("cmplrecfent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2097,8 +2069,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0016", ex.Message);
+				FillMessageObject("cmplrecfent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2112,8 +2083,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex1 )
 			{
-				string[] str = { "cmplrecfent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0016", ex1.Message);
+				FillMessageObject("cmplrecfent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 			}
 		}
@@ -2127,8 +2097,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex1 )
 			{
-				string[] str = { "cmplrecfent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")" };
-				FillMessageObject(string.Concat(str) , "ILBO0016", ex1.Message);
+				FillMessageObject("cmplrecfent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \""+ nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 			}
 		}
@@ -2148,8 +2117,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : GetTaskData(sTabName = \"" + sTabName+  "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" +  nodeScreenInfo.OuterXml + "\" )" };
-				FillMessageObject(string.Concat(str), "ILBO0017", ex.Message);
+				FillMessageObject("cmplrecfent : GetTaskData(sTabName = \"" + sTabName+  "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" +  nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2163,8 +2131,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex )
 			{
-				string[] str = { "cmplrecfent : GetTaskData(sTabName = \"" + sTabName+  "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" +  nodeScreenInfo.OuterXml + "\" )" };
-				FillMessageObject(string.Concat(str), "ILBO0017", ex.Message);
+				FillMessageObject("cmplrecfent : GetTaskData(sTabName = \"" + sTabName+  "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" +  nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2178,8 +2145,7 @@ namespace cmplrecf_
 			}
 			catch ( Exception ex1 )
 			{
-				string[] str = { "cmplrecfent : GetTaskData(sTabName = \"" + sTabName+  "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" +  nodeScreenInfo.OuterXml + "\" )" };
-				FillMessageObject(string.Concat(str), "ILBO0017", ex1.Message);
+				FillMessageObject("cmplrecfent : GetTaskData(sTabName = \"" + sTabName+  "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" +  nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
 				throw new Exception(ex1.Message, ex1);
 			}
 		}
