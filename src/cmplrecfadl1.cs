@@ -2089,7 +2089,7 @@ namespace cmplrecf_
                 // are what end up in the session's message list.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
